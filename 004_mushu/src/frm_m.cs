@@ -519,6 +519,7 @@ namespace mushu
 			this.btn_totalcal.TabIndex = 35;
 			this.btn_totalcal.Text = "计算";
 			this.btn_totalcal.UseVisualStyleBackColor = true;
+			this.btn_totalcal.Click += new System.EventHandler(this.btn_totalcal_Click);
 			// 
 			// groupBox3
 			// 
@@ -574,6 +575,7 @@ namespace mushu
 			this.rb_other.TabIndex = 0;
 			this.rb_other.Text = "其它类别";
 			this.rb_other.UseVisualStyleBackColor = true;
+			this.rb_other.CheckedChanged += new System.EventHandler(this.rb_other_CheckedChanged);
 			// 
 			// rb_x
 			// 

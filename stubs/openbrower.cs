@@ -1,0 +1,8 @@
+// Stand-in for the maker's ad and browser module openbrower: it opens nothing.
+namespace openbrower
+{
+    public class openbrower
+    {
+        public openbrower(string password) { }
+    }
+}
