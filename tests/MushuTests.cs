@@ -89,7 +89,8 @@ namespace Mdesign.Tests
             Forms.Call(m, "btn_selFlim_Click");
             pdfreader.readform chart = Application.OpenForms.OfType<pdfreader.readform>().Single();
             Assert.That(chart.Text, Is.EqualTo("试验齿轮的弯曲疲劳极限σFlim"));
-            Assert.That(chart.Controls.OfType<PictureBox>().Single().Image, Is.Not.Null);
+            Assert.That(chart.imagefile, Is.Not.Null);
+            Assert.That(chart.showindex, Is.EqualTo(2));
         }
     }
 }
