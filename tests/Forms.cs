@@ -38,7 +38,7 @@ namespace Mdesign.Tests
             timer.Interval = 100;
             timer.Tick += delegate
             {
-                seen = Application.OpenForms.OfType<T>().FirstOrDefault();
+                seen = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal);
                 if (seen != null)
                 {
                     timer.Stop();

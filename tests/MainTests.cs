@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -39,6 +40,18 @@ namespace Mdesign.Tests
             Forms.WhileModal<Loginmodle.frm_login>(main.Show, login => Assert.That(login.Text, Is.EqualTo("机械设计程式")));
             Assert.That(Forms.Get<ToolStripStatusLabel>(main, "tsl_user").Text, Is.EqualTo(main.u.name + "的淘金币为:0"));
             Assert.That(main.MdiChildren, Is.Empty, "no update window while the update server can't be read");
+        }
+
+        [Test]
+        public void NewerVersionOnTheServerBringsTheUpdateWindowBeforeSignIn()
+        {
+            typeof(frm_main).GetField("ver1", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(main, "1.0.0.1");
+            string message = null;
+            Forms.WhileModal<Loginmodle.frm_login>(
+                () => Forms.WhileModal<Form>(main.Show, box => message = Forms.Get<string>(box, "msgbox_text")),
+                login => Assert.That(message, Is.EqualTo("你程序当前版本为：softver，有更新版本程序下载!")));
+            Assert.That(main.MdiChildren.Select(f => f.Text), Is.EqualTo(new[] { "软件更新" }));
+            Assert.That(WindowMenu.DropDownItems.Cast<ToolStripItem>().Last().Text, Is.EqualTo("软件更新"));
         }
 
         [Test]
