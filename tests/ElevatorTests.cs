@@ -48,13 +48,13 @@ namespace Mdesign.Tests
             Forms.Call(elv, "btn_Next_Click");
         }
 
-        void Step2()
+        void Step2(string T0 = "2")
         {
             Type("txtB_V", "1000");
             Type("txtB_L1", "10");
             Type("txtB_i", "5");
             Type("txtB_n", "0.3");
-            Type("txtB_T0", "2");
+            Type("txtB_T0", T0);
             Type("txtB_Len", "500");
             Type("txtB_Type", "SWL2.5");
             Forms.Call(elv, "btn_Next_Click");
@@ -96,6 +96,18 @@ namespace Mdesign.Tests
             // Pcr = 6400 is not above W × SF = 25263.16, and nc = 76.8 is not above n1 / i = 100.
             string report = Step3("20", "10000", "500", "5000", "1");
             Assert.That(report, Does.EndWith("丝杆的稳定性：不合格\r\n丝杆的临界转速：超出临界转速"));
+            // A safety factor of 1 from its box: Pcr = 6400 is above W × SF = 6315.79.
+            Type("txtB_SF", "1");
+            report = Step3("20", "10000", "500", "5000", "1");
+            Assert.That(report, Does.Contain("丝杆的稳定性：合格"));
+        }
+
+        [Test]
+        public void BlankStepTwoFieldKeepsTheOthers()
+        {
+            Step1();
+            Step2(" ");
+            Assert.That(Result, Is.EqualTo("所需输入轴转速(r/min)=500.00 所需输入轴扭矩T1(N.m)=6701.26 所需输入功率P1(kW)=350.85"));
         }
 
         [Test]

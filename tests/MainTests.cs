@@ -42,14 +42,15 @@ namespace Mdesign.Tests
             Assert.That(main.MdiChildren, Is.Empty, "no update window while the update server can't be read");
         }
 
-        [Test]
-        public void NewerVersionOnTheServerBringsTheUpdateWindowBeforeSignIn()
+        [TestCase("1.0.0.1")]
+        [TestCase("1.1")]
+        public void NewerVersionOnTheServerBringsTheUpdateWindowBeforeSignIn(string server)
         {
-            typeof(frm_main).GetField("ver1", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(main, "1.0.0.1");
+            typeof(frm_main).GetField("ver1", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(main, server);
             string message = null;
             Forms.WhileModal<Loginmodle.frm_login>(
                 () => Forms.WhileModal<Form>(main.Show, box => message = Forms.Get<string>(box, "msgbox_text")),
-                login => Assert.That(message, Is.EqualTo("你程序当前版本为：softver，有更新版本程序下载!")));
+                login => Assert.That(message, Is.EqualTo("你程序当前版本为：1.0.0.0，有更新版本程序下载!")));
             Assert.That(main.MdiChildren.Select(f => f.Text), Is.EqualTo(new[] { "软件更新" }));
             Assert.That(WindowMenu.DropDownItems.Cast<ToolStripItem>().Last().Text, Is.EqualTo("软件更新"));
         }

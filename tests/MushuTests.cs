@@ -75,12 +75,14 @@ namespace Mdesign.Tests
         }
 
         [Test]
-        public void NothingSelectedLeavesTheModule()
+        public void NothingSelectedTellsTheUserAndClearsTheModule()
         {
             Calculate();
             Forms.Get<ComboBox>(m, "cmb_baita").SelectedIndex = -1;
             Forms.Get<TextBox>(m, "txt_T").Text = "200";
-            Assert.That(Calculate(), Is.EqualTo("2.27"));
+            Forms.WhileModal<Form>(() => Calculate(),
+                box => Assert.That(Forms.Get<string>(box, "msgbox_text"), Is.EqualTo("输入数据有误，请检查！")));
+            Assert.That(Forms.Get<TextBox>(m, "txt_mn").Text, Is.Empty);
         }
 
         [Test]

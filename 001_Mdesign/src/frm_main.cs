@@ -222,15 +222,11 @@ namespace Mdesign
             catch { }
         }
 
-        private int changeversion(string instr)
+        private Version changeversion(string instr)
         {
-            string tempStr = "";
-            for (int i = 0; i < instr.Length; i++)
-            {
-                if (instr.Substring(i, 1) != ".")
-                    tempStr = tempStr + instr.Substring(i, 1);
-            }
-            return Convert.ToInt32(tempStr);
+            if (instr.IndexOf('.') < 0)                 //只有一段的版本号补成两段
+                instr = instr + ".0";
+            return new Version(instr);                  //按段比较，不受段数和位数影响
         }
 
         private void frm_main_Load(object sender, EventArgs e)
@@ -243,7 +239,7 @@ namespace Mdesign
 
             if (changeversion(ver1.Trim())  > changeversion(sversion.Trim()) ) //比较是否是当前版本
             {
-                MessageBox.Show("你程序当前版本为：softver，有更新版本程序下载!");
+                MessageBox.Show("你程序当前版本为：" + sversion + "，有更新版本程序下载!");
                 frm_Update frm_update = new frm_Update();
                 frm_update.MdiParent = this;
                 frm_update.Show();              
@@ -285,7 +281,10 @@ namespace Mdesign
                 rf.Show();
 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
           
         }
 
@@ -418,8 +417,8 @@ namespace Mdesign
             DesEncryption des = new DesEncryption("YOUR_MODULE_KEY");
             des.Decode(FileName, tmpfile, "YOUR_DES_KEY", "YOUR_DES_IV");
             Process temp=Process.Start(tmpfile);
-            temp.WaitForExit();
-            DeletTmpfile(tmpfile);
+            temp.Exited += delegate { DeletTmpfile(tmpfile); temp.Dispose(); };
+            temp.EnableRaisingEvents = true;        //小工具退出后再删除临时文件，主窗口不必等待
         }
 
         private void DeletTmpfile(string Tmpfile)

@@ -32,7 +32,7 @@ namespace elevator
                Lb;                              // 支撑间的最大距离   
                
         /// <summary>
-        /// The buckling check at step 4 multiplies W by this value.
+        /// The buckling check at step 4 multiplies W by this value, read from txtB_SF; 4 until then.
         /// </summary>
         double SF = 4;                          // 安全系数 
 
@@ -82,14 +82,16 @@ namespace elevator
                     try
                     {
                         // Empty text keeps the previous Wmax, which is 0 on the first pass. Text
-                        // that fails to parse is swallowed and also keeps it.
+                        // that fails to parse also keeps it, and the user is told.
                         if (txtB_Wmax.Text.Trim() != "")                 //最大的载荷
                         {
                             Wmax = Convert.ToDouble(txtB_Wmax.Text.Trim());
                         }
                     }
                     catch
-                    { }
+                    {
+                        MessageBox.Show("输入数据有误，请检查！");
+                    }
                     try
                     {
                         // Example: Wmax 10000 and f1 1.2 give Ws 12000.
@@ -126,27 +128,27 @@ namespace elevator
                     #region 数值转换
                     try
                     {
-                        if (txtB_V.Text != "")                           // 升降速度   
+                        if (txtB_V.Text.Trim() != "")                    // 升降速度   
                         {
                             V = Convert.ToDouble(txtB_V.Text.Trim());
                         }
-                        if (txtB_L1.Text != "")                          // 丝杆螺距   
+                        if (txtB_L1.Text.Trim() != "")                   // 丝杆螺距   
                         {
                             L1 = Convert.ToDouble(txtB_L1.Text.Trim());
                         }
-                        if (txtB_i.Text != "")                           // 减速比             
+                        if (txtB_i.Text.Trim() != "")                    // 减速比             
                         {
                             i = Convert.ToDouble(txtB_i.Text.Trim());
                         }
-                        if (txtB_n.Text != "")                           // 升降机综合效率
+                        if (txtB_n.Text.Trim() != "")                    // 升降机综合效率
                         {
                             en = Convert.ToDouble(txtB_n.Text.Trim());
                         }
-                        if (txtB_T0.Text != "")                          // 将螺母连瓦托升时的空载摩擦阻力矩      
+                        if (txtB_T0.Text.Trim() != "")                   // 将螺母连瓦托升时的空载摩擦阻力矩      
                         {
                             T0 = Convert.ToDouble(txtB_T0.Text.Trim());
                         }
-                        if (txtB_Len.Text != "")                         //  升降机的直线行程mm
+                        if (txtB_Len.Text.Trim() != "")                  //  升降机的直线行程mm
                         {
                             Len = Convert.ToDouble(txtB_Len.Text.Trim());
                         }
@@ -155,7 +157,8 @@ namespace elevator
                     catch
                     {
                         // One bad field zeroes all five of these, but Len and Type keep whatever
-                        // they held.
+                        // they held. The user is told.
+                        MessageBox.Show("输入数据有误，请检查！");
                         V = 0;
                         L1 = 0;
                         i = 0;
@@ -192,29 +195,34 @@ namespace elevator
                     #region 数值转换
                     try
                     {
-                        if (txtB_fm.Text != "")              // 支撑系数
+                        if (txtB_fm.Text.Trim() != "")       // 支撑系数
                         {
                             fm = Convert.ToDouble(txtB_fm.Text.Trim());
                         }
-                        if (txtB_d.Text != "")               // 丝杆底径
+                        if (txtB_d.Text.Trim() != "")        // 丝杆底径
                         {
                             d = Convert.ToDouble(txtB_d.Text.Trim());
                         }
-                        if (txtB_La.Text != "")              // 丝杆作用点的最大距离
+                        if (txtB_La.Text.Trim() != "")       // 丝杆作用点的最大距离
                         {
                             La = Convert.ToDouble(txtB_La.Text.Trim());
                         }
-                        if (txtB_Lb.Text != "")              // 支撑间的最大距离
+                        if (txtB_Lb.Text.Trim() != "")       // 支撑间的最大距离
                         {
                             Lb = Convert.ToDouble(txtB_Lb.Text.Trim());
                         }
-                        if (txtB_fn.Text != "")              // 长度系数
+                        if (txtB_fn.Text.Trim() != "")       // 长度系数
                         {
                             fn = Convert.ToDouble(txtB_fn.Text.Trim());
+                        }
+                        if (txtB_SF.Text.Trim() != "")       // 安全系数
+                        {
+                            SF = Convert.ToDouble(txtB_SF.Text.Trim());
                         }
                     }
                     catch
                     {
+                        MessageBox.Show("输入数据有误，请检查！");
                         fm = 0;
                         d = 0;
                         La = 0;

@@ -23,8 +23,8 @@ namespace lianlun
 
         private void frm_f1_Load(object sender, EventArgs e)
         {
-            // One Graphics for the picture box is kept for the form's life. What it draws is not
-            // part of the image, so any repaint wipes it.
+            // One Graphics for the picture box is kept for the form's life and released in
+            // Dispose. What it draws is not part of the image, so any repaint wipes it.
             g = pictureBox1.CreateGraphics();
             // Values outside 1–6 match no case, leaving the designer's default image and the title
             // "frm_f1".
@@ -111,6 +111,7 @@ namespace lianlun
             p.Width = 1.0f;
             g.DrawLine(p, p1, p2);
             g.DrawLine(p, p3, p4); 
+            p.Dispose();
         }
 
         /// <summary>
@@ -124,6 +125,10 @@ namespace lianlun
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && (g != null))
+            {
+                g.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -151,7 +151,9 @@ namespace mushu
 			}
 			catch
 			{
-			
+				// A bad number or a combo box left unselected clears the old result.
+				txt_mn.Text = "";
+				MessageBox.Show("输入数据有误，请检查！");
 			}
 			
 		}
