@@ -1,7 +1,7 @@
 # Stands in for the maker's update server, which is not part of this project: it answers the update
 # list that frm_main.readxml reads with stubs/Mdesigntool.xml. Mdesign reaches it as its http proxy:
 #   python3 stubs/update_server.py [port]     (default 8123, on 127.0.0.1)
-#   http_proxy=http://127.0.0.1:8123 mono 001_Mdesign/bin/Debug/net48/Mdesign.exe
+#   http_proxy=http://127.0.0.1:8123 mono Mdesign/bin/Debug/net48/Mdesign.exe
 import os
 import sys
 from http.server import BaseHTTPRequestHandler, HTTPServer
