@@ -114,8 +114,8 @@ namespace Mdesign.Tests
         public void BackGoesOneStepAndStopsAtTheFirst()
         {
             Step1();
-            Forms.Call(elv, "button1_Click");
-            Forms.Call(elv, "button1_Click");
+            Forms.Call(elv, "btn_pre_Click");
+            Forms.Call(elv, "btn_pre_Click");
             Type("txtB_Wmax", "20000");
             Forms.Call(elv, "btn_Next_Click");
             Assert.That(Result, Does.StartWith("总机当量载荷Ws(N)=24000.00"));

@@ -35,7 +35,7 @@ namespace Mdesign
         private string ad = "";
         private string link_content = "";
         private string downip = "";
-        private string popuip = "";
+        private string popupip = "";
 
         public string LockPath=Application.StartupPath + "\\RegLock.txt";
 
@@ -212,7 +212,7 @@ namespace Mdesign
                                     downip = xnr.Value;
                                     break;
                                 case "弹出地址":
-                                    popuip = xnr.Value;
+                                    popupip = xnr.Value;
                                     break;
                             }
                             break;
@@ -246,9 +246,9 @@ namespace Mdesign
                 window.DropDownItems.Add("软件更新", null, showwindow);
 
             }
-            Loginmodle.frm_login f1 = new frm_login("YOUR_MODULE_KEY", "1");
-            f1.FormTitle = "机械设计程式";
-            f1.ShowDialog(this);
+            Loginmodle.frm_login login = new frm_login("YOUR_MODULE_KEY", "1");
+            login.FormTitle = "机械设计程式";
+            login.ShowDialog(this);
 
             u.submoney();
             u.getmoney();
@@ -416,12 +416,12 @@ namespace Mdesign
         {
             DesEncryption des = new DesEncryption("YOUR_MODULE_KEY");
             des.Decode(FileName, tmpfile, "YOUR_DES_KEY", "YOUR_DES_IV");
-            Process temp=Process.Start(tmpfile);
-            temp.Exited += delegate { DeletTmpfile(tmpfile); temp.Dispose(); };
-            temp.EnableRaisingEvents = true;        //小工具退出后再删除临时文件，主窗口不必等待
+            Process tool=Process.Start(tmpfile);
+            tool.Exited += delegate { DeleteTmpfile(tmpfile); tool.Dispose(); };
+            tool.EnableRaisingEvents = true;        //小工具退出后再删除临时文件，主窗口不必等待
         }
 
-        private void DeletTmpfile(string Tmpfile)
+        private void DeleteTmpfile(string Tmpfile)
         {
             try
             {

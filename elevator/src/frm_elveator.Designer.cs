@@ -98,7 +98,7 @@ namespace elevator
             this.btn_pre.TabIndex = 1;
             this.btn_pre.Text = " 上一步";
             this.btn_pre.UseVisualStyleBackColor = true;
-            this.btn_pre.Click += new System.EventHandler(this.button1_Click);
+            this.btn_pre.Click += new System.EventHandler(this.btn_pre_Click);
             // 
             // panel1
             // 
@@ -541,7 +541,7 @@ namespace elevator
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "螺杆升降机设计";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frm_elveator_FormClosing);
-            this.Load += new System.EventHandler(this.frm_main_Load);
+            this.Load += new System.EventHandler(this.frm_elveator_Load);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();

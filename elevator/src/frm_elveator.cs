@@ -297,7 +297,7 @@ namespace elevator
         /// <summary>
         /// Back lowers pagN, never below 1, and only swaps panels. No values are recomputed.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void btn_pre_Click(object sender, EventArgs e)
         {
             if (pagN > 1)
             {
@@ -330,7 +330,7 @@ namespace elevator
             }
         }
 
-        private void frm_main_Load(object sender, EventArgs e)
+        private void frm_elveator_Load(object sender, EventArgs e)
         {
             // The application exits unless the constructor received this exact value.
             if(m_password != "a019jcm6hjd37n9mbovfag6qumf5amrw")

@@ -8,8 +8,8 @@ namespace lianlun
         private int m_clo;//表示转数列
         private int m_row;//表示污秽列
         private int m_lh;//节距索引
-        //通过 转数与污秽等级选择f1_arrry[m_clo,m_row]  p[m_lh]
-        private double[,] f1_arrry = { { 1.00, 1.10, 1.30 } 
+        //通过 转数与污秽等级选择f1_array[m_clo,m_row]  p[m_lh]
+        private double[,] f1_array = { { 1.00, 1.10, 1.30 } 
                                      , { 1.40, 1.50, 1.70 }
                                      , { 1.80, 1.90, 2.00 } };//题3-20
         /***
@@ -74,10 +74,10 @@ namespace lianlun
         /// </summary>
         public int SizeIndex { set { m_lh = value; } get { return m_lh; } }
         /// <summary>
-        /// Column picks the speed row of f1_arrry and Row picks the contamination column. Each must
+        /// Column picks the speed row of f1_array and Row picks the contamination column. Each must
         /// be 0 to 2, or an IndexOutOfRangeException is thrown.
         /// </summary>
-        public double returnf1() { return f1_arrry[Column, Row]; }
+        public double returnf1() { return f1_array[Column, Row]; }
         public double returnlh() { return p[m_lh]; }
         public double returnd1() { return d1[m_lh]; }
         public double returnh2() { return h2[m_lh]; }
