@@ -231,11 +231,9 @@ namespace Mdesign
 
         private void frm_main_Load(object sender, EventArgs e)
         {
-            string msg="";
-            string sversion = "";
-        openbrower.openbrower ol = new openbrower.openbrower("YOUR_MODULE_KEY");  //初始化全局变量
+            new openbrower.openbrower("YOUR_MODULE_KEY");  //初始化全局变量
             readxml();             //读取服务器上的版本信息
-            sversion = System.Windows.Forms.Application.ProductVersion;
+            string sversion = Application.ProductVersion;
 
             if (changeversion(ver1.Trim())  > changeversion(sversion.Trim()) ) //比较是否是当前版本
             {
@@ -252,8 +250,7 @@ namespace Mdesign
 
             u.submoney();
             u.getmoney();
-            msg = u.name + "的淘金币为:" + u.money.ToString();
-            tsl_user.Text = msg;
+            tsl_user.Text = u.name + "的淘金币为:" + u.money.ToString();
 
         }
 
@@ -268,13 +265,10 @@ namespace Mdesign
 
         private void 齿轮变位系数ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
-            string tt = "";
-            tt =Application.StartupPath + "\\相关文档\\变位系数选择方法.pdf";
             try
             {
                 readform rf = new readform("YOUR_MODULE_KEY");                         //定义阅读方式
-                rf.filename = tt;                                                 //文件名传入
+                rf.filename = Application.StartupPath + "\\相关文档\\变位系数选择方法.pdf";   //文件名传入
                 rf.showindex = 1;
                 rf.Text = "变位系数选择方法";
                 rf.MdiParent = this;                                              //本窗口设置为子窗口
@@ -350,21 +344,17 @@ namespace Mdesign
 
         private void timer_submoney_Tick(object sender, EventArgs e)
         {
-            string temp="";
-            string msg ="";
             int h, m, s;
              tickcount++;
-             h=Convert.ToInt32(tickcount/3600);
-             m=Convert.ToInt32(tickcount%3600/60);
-             s=Convert.ToInt32(tickcount%3600%60);
-             temp = "你已使用" + h.ToString() + "小时" + m.ToString() + "分钟" + s.ToString() + "秒";
-             lst_time.Text=temp;
+             h=tickcount/3600;
+             m=tickcount%3600/60;
+             s=tickcount%3600%60;
+             lst_time.Text = "你已使用" + h.ToString() + "小时" + m.ToString() + "分钟" + s.ToString() + "秒";
              if (h - oldhour == 1)
              {
                  u.submoney();
                  u.getmoney();
-                 msg = u.name + "的淘金币为:" + u.money.ToString();
-                 tsl_user.Text = msg;
+                 tsl_user.Text = u.name + "的淘金币为:" + u.money.ToString();
              }
              oldhour = h;
            
@@ -405,11 +395,7 @@ namespace Mdesign
 
         private void lDA单梁葫芦桥式起重机的设计软件ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string tempfilename = "";
-            string tempexename = "";
-            tempfilename = Application.StartupPath + "\\小工具\\1.exe";
-            tempexename = Application.StartupPath + "\\小工具\\tmp.exe";
-            DecodeFile(tempfilename, tempexename);
+            DecodeFile(Application.StartupPath + "\\小工具\\1.exe", Application.StartupPath + "\\小工具\\tmp.exe");
         }
 
         private void DecodeFile(string FileName,string tmpfile)
@@ -435,21 +421,13 @@ namespace Mdesign
 
         private void v带传动设计ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string tempfilename = "";
-            string tempexename = "";
-            tempfilename = Application.StartupPath + "\\小工具\\2.exe";
-            tempexename = Application.StartupPath + "\\小工具\\tmp.exe";
-            DecodeFile(tempfilename, tempexename);
+            DecodeFile(Application.StartupPath + "\\小工具\\2.exe", Application.StartupPath + "\\小工具\\tmp.exe");
 
         }
 
         private void 传动轴校核ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string tempfilename = "";
-            string tempexename = "";
-            tempfilename = Application.StartupPath + "\\小工具\\3.exe";
-            tempexename = Application.StartupPath + "\\小工具\\tmp.exe";
-            DecodeFile(tempfilename, tempexename);
+            DecodeFile(Application.StartupPath + "\\小工具\\3.exe", Application.StartupPath + "\\小工具\\tmp.exe");
         }
 
         private void 轴和轴承ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -459,119 +437,67 @@ namespace Mdesign
 
         private void 悬臂吊设计ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string tempfilename = "";
-            string tempexename = "";
-            tempfilename = Application.StartupPath + "\\小工具\\4.exe";
-            tempexename = Application.StartupPath + "\\小工具\\tmp.exe";
-            DecodeFile(tempfilename, tempexename);
+            DecodeFile(Application.StartupPath + "\\小工具\\4.exe", Application.StartupPath + "\\小工具\\tmp.exe");
         }
 
         private void 花键参数计算器ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string tempfilename = "";
-            string tempexename = "";
-            tempfilename = Application.StartupPath + "\\小工具\\5.exe";
-            tempexename = Application.StartupPath + "\\小工具\\tmp.exe";
-            DecodeFile(tempfilename, tempexename);
+            DecodeFile(Application.StartupPath + "\\小工具\\5.exe", Application.StartupPath + "\\小工具\\tmp.exe");
         }
 
         private void 花键计算ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string tempfilename = "";
-            string tempexename = "";
-            tempfilename = Application.StartupPath + "\\小工具\\6.exe";
-            tempexename = Application.StartupPath + "\\小工具\\tmp.exe";
-            DecodeFile(tempfilename, tempexename);
+            DecodeFile(Application.StartupPath + "\\小工具\\6.exe", Application.StartupPath + "\\小工具\\tmp.exe");
         }
 
         private void 键校核ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string tempfilename = "";
-            string tempexename = "";
-            tempfilename = Application.StartupPath + "\\小工具\\7.exe";
-            tempexename = Application.StartupPath + "\\小工具\\tmp.exe";
-            DecodeFile(tempfilename, tempexename);
+            DecodeFile(Application.StartupPath + "\\小工具\\7.exe", Application.StartupPath + "\\小工具\\tmp.exe");
         }
 
         private void 键与弹簧设计ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string tempfilename = "";
-            string tempexename = "";
-            tempfilename = Application.StartupPath + "\\小工具\\8.exe";
-            tempexename = Application.StartupPath + "\\小工具\\tmp.exe";
-            DecodeFile(tempfilename, tempexename);
+            DecodeFile(Application.StartupPath + "\\小工具\\8.exe", Application.StartupPath + "\\小工具\\tmp.exe");
         }
 
         private void 轴承寿命计算ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string tempfilename = "";
-            string tempexename = "";
-            tempfilename = Application.StartupPath + "\\小工具\\9.exe";
-            tempexename = Application.StartupPath + "\\小工具\\tmp.exe";
-            DecodeFile(tempfilename, tempexename);
+            DecodeFile(Application.StartupPath + "\\小工具\\9.exe", Application.StartupPath + "\\小工具\\tmp.exe");
         }
 
         private void 滚动轴承ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string tempfilename = "";
-            string tempexename = "";
-            tempfilename = Application.StartupPath + "\\小工具\\10.exe";
-            tempexename = Application.StartupPath + "\\小工具\\tmp.exe";
-            DecodeFile(tempfilename, tempexename);
+            DecodeFile(Application.StartupPath + "\\小工具\\10.exe", Application.StartupPath + "\\小工具\\tmp.exe");
         }
 
         private void 螺栓联接ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string tempfilename = "";
-            string tempexename = "";
-            tempfilename = Application.StartupPath + "\\小工具\\11.exe";
-            tempexename = Application.StartupPath + "\\小工具\\tmp.exe";
-            DecodeFile(tempfilename, tempexename);
+            DecodeFile(Application.StartupPath + "\\小工具\\11.exe", Application.StartupPath + "\\小工具\\tmp.exe");
         }
 
         private void 螺栓重量计算ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string tempfilename = "";
-            string tempexename = "";
-            tempfilename = Application.StartupPath + "\\小工具\\12.exe";
-            tempexename = Application.StartupPath + "\\小工具\\tmp.exe";
-            DecodeFile(tempfilename, tempexename);
+            DecodeFile(Application.StartupPath + "\\小工具\\12.exe", Application.StartupPath + "\\小工具\\tmp.exe");
         }
 
         private void 公法线计算ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string tempfilename = "";
-            string tempexename = "";
-            tempfilename = Application.StartupPath + "\\小工具\\13.exe";
-            tempexename = Application.StartupPath + "\\小工具\\tmp.exe";
-            DecodeFile(tempfilename, tempexename);
+            DecodeFile(Application.StartupPath + "\\小工具\\13.exe", Application.StartupPath + "\\小工具\\tmp.exe");
         }
 
         private void 角变位齿轮计算ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string tempfilename = "";
-            string tempexename = "";
-            tempfilename = Application.StartupPath + "\\小工具\\14.exe";
-            tempexename = Application.StartupPath + "\\小工具\\tmp.exe";
-            DecodeFile(tempfilename, tempexename);
+            DecodeFile(Application.StartupPath + "\\小工具\\14.exe", Application.StartupPath + "\\小工具\\tmp.exe");
         }
 
         private void 蜗杆传动ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string tempfilename = "";
-            string tempexename = "";
-            tempfilename = Application.StartupPath + "\\小工具\\15.exe";
-            tempexename = Application.StartupPath + "\\小工具\\tmp.exe";
-            DecodeFile(tempfilename, tempexename);
+            DecodeFile(Application.StartupPath + "\\小工具\\15.exe", Application.StartupPath + "\\小工具\\tmp.exe");
         }
 
         private void 内啮合变位齿轮计算ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string tempfilename = "";
-            string tempexename = "";
-            tempfilename = Application.StartupPath + "\\小工具\\16.exe";
-            tempexename = Application.StartupPath + "\\小工具\\tmp.exe";
-            DecodeFile(tempfilename, tempexename);
+            DecodeFile(Application.StartupPath + "\\小工具\\16.exe", Application.StartupPath + "\\小工具\\tmp.exe");
         }
 
         private void 加工计算ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -581,83 +507,47 @@ namespace Mdesign
 
         private void 钣金展开计算ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string tempfilename = "";
-            string tempexename = "";
-            tempfilename = Application.StartupPath + "\\小工具\\17.exe";
-            tempexename = Application.StartupPath + "\\小工具\\tmp.exe";
-            DecodeFile(tempfilename, tempexename);
+            DecodeFile(Application.StartupPath + "\\小工具\\17.exe", Application.StartupPath + "\\小工具\\tmp.exe");
         }
 
         private void 钣金展开计算2ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string tempfilename = "";
-            string tempexename = "";
-            tempfilename = Application.StartupPath + "\\小工具\\18.exe";
-            tempexename = Application.StartupPath + "\\小工具\\tmp.exe";
-            DecodeFile(tempfilename, tempexename);
+            DecodeFile(Application.StartupPath + "\\小工具\\18.exe", Application.StartupPath + "\\小工具\\tmp.exe");
         }
 
         private void 切削速度计算ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string tempfilename = "";
-            string tempexename = "";
-            tempfilename = Application.StartupPath + "\\小工具\\19.exe";
-            tempexename = Application.StartupPath + "\\小工具\\tmp.exe";
-            DecodeFile(tempfilename, tempexename);
+            DecodeFile(Application.StartupPath + "\\小工具\\19.exe", Application.StartupPath + "\\小工具\\tmp.exe");
         }
 
         private void 型钢参数计算ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string tempfilename = "";
-            string tempexename = "";
-            tempfilename = Application.StartupPath + "\\小工具\\20.exe";
-            tempexename = Application.StartupPath + "\\小工具\\tmp.exe";
-            DecodeFile(tempfilename, tempexename);
+            DecodeFile(Application.StartupPath + "\\小工具\\20.exe", Application.StartupPath + "\\小工具\\tmp.exe");
         }
 
         private void 平行度垂直度倾斜度公差ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string tempfilename = "";
-            string tempexename = "";
-            tempfilename = Application.StartupPath + "\\小工具\\21.exe";
-            tempexename = Application.StartupPath + "\\小工具\\tmp.exe";
-            DecodeFile(tempfilename, tempexename);
+            DecodeFile(Application.StartupPath + "\\小工具\\21.exe", Application.StartupPath + "\\小工具\\tmp.exe");
         }
 
         private void 同轴度对称度圆跳动和全跳动公差ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string tempfilename = "";
-            string tempexename = "";
-            tempfilename = Application.StartupPath + "\\小工具\\22.exe";
-            tempexename = Application.StartupPath + "\\小工具\\tmp.exe";
-            DecodeFile(tempfilename, tempexename);
+            DecodeFile(Application.StartupPath + "\\小工具\\22.exe", Application.StartupPath + "\\小工具\\tmp.exe");
         }
 
         private void 圆度圆柱度公差ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string tempfilename = "";
-            string tempexename = "";
-            tempfilename = Application.StartupPath + "\\小工具\\23.exe";
-            tempexename = Application.StartupPath + "\\小工具\\tmp.exe";
-            DecodeFile(tempfilename, tempexename);
+            DecodeFile(Application.StartupPath + "\\小工具\\23.exe", Application.StartupPath + "\\小工具\\tmp.exe");
         }
 
         private void 直线度平面度公差ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string tempfilename = "";
-            string tempexename = "";
-            tempfilename = Application.StartupPath + "\\小工具\\24.exe";
-            tempexename = Application.StartupPath + "\\小工具\\tmp.exe";
-            DecodeFile(tempfilename, tempexename);
+            DecodeFile(Application.StartupPath + "\\小工具\\24.exe", Application.StartupPath + "\\小工具\\tmp.exe");
         }
 
         private void 工程常用资料ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string tempfilename = "";
-            string tempexename = "";
-            tempfilename = Application.StartupPath + "\\小工具\\25.exe";
-            tempexename = Application.StartupPath + "\\小工具\\tmp.exe";
-            DecodeFile(tempfilename, tempexename);            
+            DecodeFile(Application.StartupPath + "\\小工具\\25.exe", Application.StartupPath + "\\小工具\\tmp.exe");            
         }
 
         private void 丝杆升降机ToolStripMenuItem_Click(object sender, EventArgs e)

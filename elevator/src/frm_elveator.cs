@@ -260,7 +260,7 @@ namespace elevator
                             // depends on step 3 having run.
                             if (nc <= (n1 / i))
                             {
-                                s2 = "超出临界转速"; ;
+                                s2 = "超出临界转速";
                             }
                             else
                             {

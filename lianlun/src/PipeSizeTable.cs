@@ -106,11 +106,8 @@ namespace lianlun
         //角度换算成弧度
         public double AngToRad(double angle)
         {
-            double RadByAng = 0.0;
-
             // For example, 90 degrees gives π/2, about 1.5708.
-            RadByAng = (angle / 180.000) * Math.PI;
-            return RadByAng;
+            return (angle / 180.000) * Math.PI;
         }
 
     }

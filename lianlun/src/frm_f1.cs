@@ -85,7 +85,7 @@ namespace lianlun
                         // StretchImage scales the image to the box, so crosshair positions are in
                         // control pixels, not image pixels.
                         pictureBox1.SizeMode = PictureBoxSizeMode.StretchImage;
-                        this.Text = "滚子链轮外形图三圆弧一直线";;
+                        this.Text = "滚子链轮外形图三圆弧一直线";
                         break;}
             }
         }

@@ -138,10 +138,9 @@ namespace mushu
 				else
 					temp_k2 = temp_df*0.5;
 
-				double tmpValue=0.0;
 				// If z1 or σFlim is empty or zero, tmpValue is 0. Double division then gives
 				// infinity or NaN rather than an exception, so the catch never sees this case.
-				tmpValue = xgm*Math.Pow(temp_z1,2)*temp_k2;
+				double tmpValue = xgm*Math.Pow(temp_z1,2)*temp_k2;
 
 				// With the "other" type selected, yue_mn stays 0 and the box shows 0.00.
 				if(!rb_other.Checked)
